@@ -1,6 +1,7 @@
 #region libarys
 
 using System.Collections.Generic;
+using System.IO;
 
 #endregion libarys
 
@@ -71,7 +72,7 @@ namespace Definition_Access_Control
             // folder name; e.g. "C:\\db\\" gives "C:\\db\\E2V\\Definition.txt".
             return Program_Path.Program_Path.Get_Database() +
                 Get_Dic_FileFolder() +
-                "\\" +
+                Path.DirectorySeparatorChar +
                 "Definition" +
                 ".txt";
         }
@@ -81,7 +82,7 @@ namespace Definition_Access_Control
         {
             return Program_Path.Program_Path.Get_Database() +
                 Get_Dic_FileFolder() +
-                "\\" +
+                Path.DirectorySeparatorChar +
                 "Key" +
                 ".txt";
         }
@@ -105,7 +106,7 @@ namespace Definition_Access_Control
             // database root.
             return Program_Path.Program_Path.Get_Database() + 
                 "Data" +
-                "\\" +
+                Path.DirectorySeparatorChar +
                 "Favorite" +
                 ".txt"; 
         }
@@ -115,7 +116,7 @@ namespace Definition_Access_Control
         {
             return Program_Path.Program_Path.Get_Database() +
                 "Data" +
-                "\\" +
+                Path.DirectorySeparatorChar +
                 "History" +
                 ".txt";
         }
