@@ -62,9 +62,8 @@ namespace Definition_Access_Control
                     count++;
                 }
 
-                // Checked after reading, so a match on the very last line is still reported as NOT
-                // FOUND.
-                if (sr.EndOfStream)
+                // The last line is read and does not match, so the word is not in the file.
+                if (sr.EndOfStream && !key.StartsWith(word.ToLower()))
                 {
                     key = "";
                     pronoun = "";
@@ -117,7 +116,7 @@ namespace Definition_Access_Control
                 key = sr.ReadLine();
 
                 //when reach end of the file, there isn't the word in file
-                if (sr.EndOfStream)
+                if (sr.EndOfStream && !key.StartsWith(word.ToLower()))
                     return ReadKey("a");
             }
 

@@ -41,5 +41,13 @@ namespace Tests
             Assert.Equal(new[] { "apple", "bird" }, unknown[..2]);
             Assert.Equal("sun", unknown[29]);
         }
+
+        [Fact]
+        public void Last_Entry_Of_The_File_Is_Found()
+        {
+            DAC dac = new DAC("E2V");
+            Assert.Equal("vườn bách thú", dac.Get_Deffinition("zoo").Definition);
+            Assert.Equal("zoo", dac.Get_List_Key("zoo")[0]);
+        }
     }
 }
