@@ -9,7 +9,7 @@ using Definition_Access_Control;
 namespace Example
 {
     /// <summary>
-    /// looks a word up: dotnet run --project example -- E2V hello
+    /// looks a word up, then keeps it in history and favorites: dotnet run --project example -- E2V hello
     /// </summary>
     class Program
     {
@@ -19,6 +19,10 @@ namespace Example
             Definition_Word word = dac.Get_Deffinition(args[1]);
             Console.WriteLine(word.Key + " [" + word.Pronoun + "]: " + word.Definition);
             Console.WriteLine("Keys: " + string.Join(", ", dac.Get_List_Key(args[1]).Where(key => key != null)));
+            DAC.Write_History(args[1]);
+            DAC.Write_Favorite(args[1]);
+            Console.WriteLine("History: " + DAC.Get_History());
+            Console.WriteLine("Favorites: " + DAC.Get_Favorite());
         }
     }
 }
