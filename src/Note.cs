@@ -105,10 +105,10 @@ namespace Definition_Access_Control
             catch (Exception ex)
             {
                 Console.WriteLine(ex.ToString());
+                // the file is left as it is, so no entry is lost
+                return;
             }
 
-            // Runs even if reading failed, in which case sResult is empty and all entries are
-            // lost.
             File.Delete(sNameFile);
 
             StringBuilder sb1 = new StringBuilder();

@@ -1,5 +1,6 @@
 #region libarys
 
+using System.IO;
 using Definition_Access_Control;
 using Xunit;
 
@@ -23,6 +24,11 @@ namespace Tests
             Assert.Equal("first|second|", DAC.Get_Favorite());
 
             DAC.Delete_Favorite("first");
+            Assert.Equal("second|", DAC.Get_Favorite());
+
+            // a delete that cannot read the file keeps every entry
+            using (File.Open(Program_Path.Program_Path.Get_Database() + "Data/Favorite.txt", FileMode.Open, FileAccess.Read, FileShare.None))
+                DAC.Delete_Favorite("second");
             Assert.Equal("second|", DAC.Get_Favorite());
         }
 
