@@ -97,7 +97,7 @@ namespace Definition_Access_Control
                 {
                     // Comparison is exact and case-sensitive on the decoded text.
                     if (e.Decode(sLine) != sData)
-                        sb.Append(e.Decode(sLine) + "|");
+                        sb.Append(e.Decode(sLine) + "\n");
                 }
                 sResult = sb.ToString();
                 sr.Close();
@@ -112,11 +112,11 @@ namespace Definition_Access_Control
             File.Delete(sNameFile);
 
             StringBuilder sb1 = new StringBuilder();
-            // Each '|' ends one entry, and every kept entry is re-encoded and appended, rebuilding
-            // the file in its original order.
+            // Each line break ends one entry, and every kept entry is re-encoded and appended,
+            // rebuilding the file in its original order.
             foreach (var item in sResult)
             {
-                if (item != '|')
+                if (item != '\n')
                 {
                    sb1.Append(item);
                 }
