@@ -41,9 +41,7 @@ namespace Definition_Access_Control
             string pronoun = string.Empty;
             string key = string.Empty;
             string s = string.Empty;
-            // The reader is never closed; each lookup leaves the file handle open until it is
-            // collected.
-            StreamReader sr = new StreamReader(Path);
+            using StreamReader sr = new StreamReader(Path);
             int count = 0;
 
             //mark begin of the key chars             
@@ -105,7 +103,7 @@ namespace Definition_Access_Control
 
             //array contains key of about 30 words of the word 
             string[] list_key = new string[c];
-            StreamReader sr = new StreamReader(Path);
+            using StreamReader sr = new StreamReader(Path);
 
             //read first line to a string
             string key = sr.ReadLine();
