@@ -44,8 +44,8 @@ namespace Definition_Access_Control
             using StreamReader sr = new StreamReader(Path);
             int count = 0;
 
-            //mark begin of the key chars             
-            while (!key.StartsWith(word.ToLower()))
+            //mark begin of the key chars; an empty word reads the first line
+            while (s.Length == 0 || !key.StartsWith(word.ToLower()))
             {
                 key = string.Empty;
                 count = 0;

@@ -26,6 +26,9 @@ namespace Tests
 
             Definition_Word unknown = new DAC("E2V").Get_Deffinition("qwerty");
             Assert.Equal(("", "", "NOT FOUND"), (unknown.Key, unknown.Pronoun, unknown.Definition));
+
+            // every key starts with an empty word, so it gives the first entry
+            Assert.Equal("apple", new DAC("E2V").Get_Deffinition("").Key);
         }
 
         [Fact]
