@@ -16,11 +16,11 @@ namespace Definition_Access_Control
         /// Dictionary name passed to the constructor; only "V2E" selects the V2E folder, anything
         /// else (including null) falls back to E2V.
         /// </summary>
-        string Dic_Num;
+        string Dic_Name;
 
         public Data_Path(string _Dic_Name)
         {
-            Dic_Num = _Dic_Name;
+            Dic_Name = _Dic_Name;
         }
 
         #region properties
@@ -90,7 +90,7 @@ namespace Definition_Access_Control
         string Get_Dic_FileFolder()
         {
             // Unknown or misspelled names silently map to E2V instead of failing.
-            switch (Dic_Num)
+            switch (Dic_Name)
             {
                 case "V2E":
                     return "V2E";
