@@ -21,15 +21,13 @@ namespace Definition_Access_Control
             // Each character is shifted up by 3 code units, e.g. "abc" becomes "def"; this only
             // hides text, it does not protect it.
             String temp = "";
-            String sInput = sData;
 
-            for (int i = 0; i < sInput.Length; i++)
+            for (int i = 0; i < sData.Length; i++)
             {
-                char c = sInput[i];
+                char c = sData[i];
                 // Values near char.MaxValue wrap around to low code units, and Decode wraps them
                 // back.
-                char b = (char)(c + 3);
-                temp += (char)(b);
+                temp += (char)(c + 3);
             }
             return temp;
         }
@@ -42,14 +40,12 @@ namespace Definition_Access_Control
         public String Decode(String sData)
         {
             String temp = "";
-            String sInput = sData;
 
-            for (int i = 0; i < sInput.Length; i++)
+            for (int i = 0; i < sData.Length; i++)
             {
-                char c = sInput[i];
+                char c = sData[i];
                 // Exact inverse of Encode; files written with another shift will not decode.
-                char b = (char)(c - 3);
-                temp += (char)(b);
+                temp += (char)(c - 3);
             }
             return temp;
         }
